@@ -39,10 +39,9 @@ namespace ReaderB
 
         public static int Inventory_G2(ref byte ComAdr, byte AdrTID, byte LenTID, byte TIDFlag, byte[] EPClenandEPC, ref int Totallen, ref int CardNum, int FrmHandle)
         {
-            if (openHandle == 0 || FrmHandle != openHandle)
-                return 0x37;
-            if (FieldFile() == null)
-                return 0x30;
+            int refused = Refused(FrmHandle);
+            if (refused != 0)
+                return refused;
             List<string[]> tags = ReadField();
             Totallen = 0;
             CardNum = tags.Count;
@@ -62,16 +61,25 @@ namespace ReaderB
 
         public static int WriteEPC_G2(ref byte ComAdr, byte[] Password, byte[] WriteEPC, byte WriteEPClen, ref int errorcode, int FrmHandle)
         {
-            if (openHandle == 0 || FrmHandle != openHandle)
-                return 0x37;
-            if (FieldFile() == null)
-                return 0x30;
+            int refused = Refused(FrmHandle);
+            if (refused != 0)
+                return refused;
             List<string[]> tags = ReadField();
             if (tags.Count == 0)
                 return 0xFB;
             tags[0][1] = BitConverter.ToString(WriteEPC, 0, WriteEPClen).Replace("-", "");
             File.WriteAllLines(FieldFile(), tags.Select(t => t[0] + " " + t[1]));
             return 0;
+        }
+
+        /// <summary>
+        /// 0x37 for a handle that is not the open port's, 0x30 when the field is gone, else 0.
+        /// </summary>
+        private static int Refused(int FrmHandle)
+        {
+            if (openHandle == 0 || FrmHandle != openHandle)
+                return 0x37;
+            return FieldFile() == null ? 0x30 : 0;
         }
 
         /// <summary>
