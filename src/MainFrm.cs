@@ -111,14 +111,14 @@ namespace raldeLio
                     MessageBox.Show("需要先停止读卡才能写入\r\nNeed to stop card reading before writing", "系统提示/prompted");
                     return;
                 }
-                // This check, and the hex check, also run when the button is pressed to stop.
-                // Invalid input therefore blocks stopping as well as starting.
-                if (txt_data.Text.Trim() == "" && !cbo_Wtid.Checked)
+                // This check, and the hex check, only run when the button is pressed to start, so
+                // data edited while writing cannot block stopping.
+                if (IsWrite == false && txt_data.Text.Trim() == "" && !cbo_Wtid.Checked)
                 {
                     MessageBox.Show("写入的数据不能为空\r\nThe data written cannot be empty!", "系统提示/prompted");
                     return;
                 }
-                if (cb_16.Checked)
+                if (IsWrite == false && cb_16.Checked)
                 {
                     string req = txt_data.Text.Trim();
                     string strPatten = "([^A-Fa-f0-9]|\\s+?)+";
