@@ -231,8 +231,14 @@ namespace raldeLio
                 }
                 dt.Rows.Add(dr);
             }
-            ExportExcel(dt, FileName);
-            MessageBox.Show("导出成功！\r\nExport successful", "系统提示/prompted");
+            if (ExportExcel(dt, FileName))
+            {
+                MessageBox.Show("导出成功！\r\nExport successful", "系统提示/prompted");
+            }
+            else
+            {
+                MessageBox.Show("导出失败！\r\nExport failed", "系统提示/prompted");
+            }
         }
 
         private bool ExportExcel(System.Data.DataTable dt, string FileName)
