@@ -295,7 +295,7 @@ namespace raldeLio
                     // If both options are checked, ASCII takes precedence over Chinese conversion.
                     if (cb_ascii.Checked == true && iMemBank == 0)
                     {
-                        epc = RFIDConvert.RFIDIsMatch(epclist[index]);
+                        epc = RFIDConvert.GetAsciiFromHex(epclist[index]);
                     }
                     else if (cbo_zw.Checked == true && iMemBank == 0)
                     {
@@ -401,11 +401,11 @@ namespace raldeLio
                             req = txt_data.Text;
                         }
                         // Without the HEX option the text is first passed through
-                        // RFIDConvert.HexStringToString. Both the write and the history list use
+                        // RFIDConvert.StringToHexString. Both the write and the history list use
                         // the converted value.
                         if (cb_16.Checked == false)
                         {
-                            string temp = RFIDConvert.HexStringToString(req);
+                            string temp = RFIDConvert.StringToHexString(req);
                             req = temp;
                         }
                         int iwritestatus = dLLRFIDWtiteEPCHelper.WriteEPC(req, txt_pwd.Text);

@@ -16,7 +16,7 @@ namespace raldeLio
         /// </summary>
         /// <param name="s"></param>
         /// <returns></returns>
-        public static string HexStringToString(string s)
+        public static string StringToHexString(string s)
         {
             string hex = BitConverter.ToString(Gb2312.GetBytes(s)).Replace("-", "");
             return hex.PadRight((hex.Length + 3) / 4 * 4, '0');
@@ -27,7 +27,7 @@ namespace raldeLio
         /// </summary>
         /// <param name="hex"></param>
         /// <returns></returns>
-        public static string RFIDIsMatch(string hex)
+        public static string GetAsciiFromHex(string hex)
         {
             byte[] data = HexToBytesWithoutPadding(hex);
             if (data.Length == 0 || data.Any(b => b < 0x20 || b > 0x7E))
