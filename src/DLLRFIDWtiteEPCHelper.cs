@@ -34,14 +34,10 @@ namespace raldeLio
         public int OpenComPort()
         {
             int fPort = 0;
-            int fBaud = 5;
+            byte fBaud = 5;
             // fPort and fComAdr are passed by ref and come back holding the port and reader
             // address that were found.
-            int cmdback = StaticClassReaderB.AutoOpenComPort(ref  fPort, ref fComAdr, (byte)fBaud, ref frmcomportindex);
-            if (cmdback != 0)
-            {
-                string ss = GetReturnCodeDesc(cmdback);
-            }
+            int cmdback = StaticClassReaderB.AutoOpenComPort(ref  fPort, ref fComAdr, fBaud, ref frmcomportindex);
             // CloseComPort closes this port, so it is stored even when the open failed.
             DefPort = fPort;
             return cmdback;
@@ -52,9 +48,7 @@ namespace raldeLio
         /// <returns></returns>
         public int CloseComPort()
         {
-            int result = -1;
-            result = StaticClassReaderB.CloseSpecComPort(DefPort);
-            return result;
+            return StaticClassReaderB.CloseSpecComPort(DefPort);
         }
         /// <summary>
         /// 写EPC
@@ -66,16 +60,11 @@ namespace raldeLio
         {
             int result = 0;
             int CardNum = 0;
-            byte[] Epc = new byte[100];
-            // Word count for the reader: two hex characters per byte, so a 24-character EPC gives
+            // Byte count for the reader: two hex characters per byte, so a 24-character EPC gives
             // 12. StrEPC must have an even length of at most 510 characters, or Convert.ToByte
             // throws.
             byte WNum = Convert.ToByte(StrEPC.Length / 2);
-            byte ENum = Convert.ToByte(StrEPC.Length / 4);
-            // This array is replaced on the next line, so only the converted hex string decides
-            // what is written.
-            byte[] WEPC = new byte[ENum];
-            WEPC = HexStringToByteArray(StrEPC);
+            byte[] WEPC = HexStringToByteArray(StrEPC);
             // Pwd must be even-length hex; spaces are removed before conversion.
             byte[] AccessPassword = HexStringToByteArray(Pwd);
             int cmdRet = StaticClassReaderB.WriteEPC_G2(ref fComAdr, AccessPassword, WEPC, WNum, ref CardNum,frmcomportindex);

@@ -58,7 +58,6 @@ namespace raldeLio
                     byte[] data = ms.ToArray();
                     fs.Write(data, 0, data.Length);
                     fs.Flush();
-                    data = null;
                 }
             }
             catch (Exception)
