@@ -241,14 +241,10 @@ namespace raldeLio
             }
         }
 
-        private bool ExportExcel(System.Data.DataTable dt, string FileName)
+        private bool ExportExcel(DataTable dt, string FileName)
         {
-            Func<bool> fun = new Func<bool>(() =>
-            {
-                ExcelHelper eh = new ExcelHelper();
-                return eh.RenderToExcel(dt, FileName);
-            });
-            return fun();
+            ExcelHelper eh = new ExcelHelper();
+            return eh.RenderToExcel(dt, FileName);
         }
 
         private void cbo_Tid_CheckedChanged(object sender, EventArgs e)
@@ -286,7 +282,7 @@ namespace raldeLio
                 iMemBank = 1;
             }
             string errormsg;
-            System.Collections.Generic.List<string> epclist = dLLRFIDWtiteEPCHelper.ReadEPC(iMemBank, out errormsg);
+            List<string> epclist = dLLRFIDWtiteEPCHelper.ReadEPC(iMemBank, out errormsg);
             if (epclist.Count > 0)
             {
                 for (int index = 0; index < epclist.Count; index++)
@@ -397,7 +393,7 @@ namespace raldeLio
                             // Substring throws, and the catch below stops writing and closes the
                             // form.
                             temp = temp.Substring(0, temp.Length - LLs.ToString().Length);
-                            txt_data.Text = (temp + LLs.ToString()).ToString();
+                            txt_data.Text = temp + LLs.ToString();
                             req = txt_data.Text;
                         }
                         // Without the HEX option the text is first passed through
@@ -405,8 +401,7 @@ namespace raldeLio
                         // the converted value.
                         if (cb_16.Checked == false)
                         {
-                            string temp = RFIDConvert.StringToHexString(req);
-                            req = temp;
+                            req = RFIDConvert.StringToHexString(req);
                         }
                         int iwritestatus = dLLRFIDWtiteEPCHelper.WriteEPC(req, txt_pwd.Text);
                         if (iwritestatus == 0)
