@@ -88,20 +88,20 @@ namespace raldeLio
             msg = "";
             int totalnum = 0;
             int EPClen = 0;
-            byte[] daw = new byte[5000];
+            byte[] buffer = new byte[5000];
             int result = -1;
             if (TidFlag == 0)
-                result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 0, 0, daw, ref EPClen, ref totalnum, frmcomportindex);
+                result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 0, 0, buffer, ref EPClen, ref totalnum, frmcomportindex);
             else
-                result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 6, 1, daw, ref EPClen, ref totalnum, frmcomportindex);
+                result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 6, 1, buffer, ref EPClen, ref totalnum, frmcomportindex);
 
             // These codes count as a finished inventory that can still hold tags; 0xFB means no
             // tag, which gives totalnum 0 and an empty list.
             if (result == 1 || result == 2 || result == 3 || result == 4 || result == 0xFB)//代表已查找结束，
             {
-                byte[] daw2 = new byte[EPClen];
-                Array.Copy(daw, daw2, EPClen);
-                string EPClenc = ByteArrayToHexString(daw2);
+                byte[] records = new byte[EPClen];
+                Array.Copy(buffer, records, EPClen);
+                string recordsHex = ByteArrayToHexString(records);
                 int loction = 0;
                 int len;
                 string temps = "";
@@ -114,12 +114,12 @@ namespace raldeLio
                 {
                     // Each record in the buffer is one length byte followed by that many data
                     // bytes.
-                    len = daw2[loction];
+                    len = records[loction];
 
                     // Each byte is two hex characters, so the data starts at loction*2+2. For
                     // example, a length byte of 12 at offset 0 takes characters 2 to 25, and the
                     // next record starts at byte 13.
-                    temps = EPClenc.Substring(loction * 2 + 2, len * 2);
+                    temps = recordsHex.Substring(loction * 2 + 2, len * 2);
 
                     loction = loction + len + 1;
                     if (temps.Length != len * 2)
@@ -130,15 +130,15 @@ namespace raldeLio
                         return new List<string>();
                     }
                     // 过滤重复数据
-                    bool isEpcExiest = true;
+                    bool isNewEpc = true;
                     for (int i = 0; i < Epcs.Count; i++)
                     {
                         if (Epcs[i].Equals(temps))
                         {
-                            isEpcExiest = false;
+                            isNewEpc = false;
                         }
                     }
-                    if (isEpcExiest)
+                    if (isNewEpc)
                     {
                         epcList.Add(temps);
                         Epcs.Add(temps);
@@ -161,20 +161,20 @@ namespace raldeLio
             int totalnum = 0;
             int EPClen = 0;
             int loction,len;
-            byte[] daw = new byte[5000];
+            byte[] buffer = new byte[5000];
             // TidFlag is passed through unchecked; the read options match ReadEPC's TID mode when
             // it is 1.
-            int result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 6, (byte)TidFlag, daw, ref EPClen, ref totalnum, frmcomportindex);
+            int result = StaticClassReaderB.Inventory_G2(ref fComAdr, 0, 6, (byte)TidFlag, buffer, ref EPClen, ref totalnum, frmcomportindex);
             if (result == 1 || result == 2 || result == 3 || result == 4 || result == 0xFB)//代表已查找结束，
             {
-                byte[] daw2 = new byte[EPClen];
-                Array.Copy(daw, daw2, EPClen);
-                string EPClenc = ByteArrayToHexString(daw2);
+                byte[] records = new byte[EPClen];
+                Array.Copy(buffer, records, EPClen);
+                string recordsHex = ByteArrayToHexString(records);
                  loction = 0;
                 for (int m = 0; m < totalnum; m++)
                 {
-                    len = daw2[loction];
-                    string temps = EPClenc.Substring(loction * 2 + 2, len * 2);
+                    len = records[loction];
+                    string temps = recordsHex.Substring(loction * 2 + 2, len * 2);
                     loction = loction + len + 1;
                     if (temps.Length != len * 2)
                     {

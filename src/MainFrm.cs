@@ -274,26 +274,25 @@ namespace raldeLio
             {
                 return;
             }
-            // Memory bank 0 reads EPC and 1 reads TID. Text conversion below only applies to bank
-            // 0.
-            int iMemBank = 0;
+            // TID flag 0 reads EPC and 1 reads TID. Text conversion below only applies to EPCs.
+            int iTidFlag = 0;
             if (cbo_Tid.Checked == true)
             {
-                iMemBank = 1;
+                iTidFlag = 1;
             }
             string errormsg;
-            List<string> epclist = dLLRFIDWtiteEPCHelper.ReadEPC(iMemBank, out errormsg);
+            List<string> epclist = dLLRFIDWtiteEPCHelper.ReadEPC(iTidFlag, out errormsg);
             if (epclist.Count > 0)
             {
                 for (int index = 0; index < epclist.Count; index++)
                 {
                     string epc = epclist[index];
                     // If both options are checked, ASCII takes precedence over Chinese conversion.
-                    if (cb_ascii.Checked == true && iMemBank == 0)
+                    if (cb_ascii.Checked == true && iTidFlag == 0)
                     {
                         epc = RFIDConvert.GetAsciiFromHex(epclist[index]);
                     }
-                    else if (cbo_zw.Checked == true && iMemBank == 0)
+                    else if (cbo_zw.Checked == true && iTidFlag == 0)
                     {
                         epc = RFIDConvert.GetChsFromHex(epclist[index]);
                     }
