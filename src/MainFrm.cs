@@ -27,12 +27,12 @@ namespace raldeLio
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btn_Export;
+        private System.Windows.Forms.Button btn_ClearRead;
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.TextBox txt_ms;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btn_ClearWrite;
         private System.Windows.Forms.Button btn_write;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.CheckBox cbo_Tid;
@@ -201,7 +201,7 @@ namespace raldeLio
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btn_Export_Click(object sender, EventArgs e)
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Title = "保存/Save";
@@ -261,7 +261,7 @@ namespace raldeLio
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btn_ClearRead_Click(object sender, EventArgs e)
         {
             lv_ReadData.Items.Clear();
             // Also clears the helper's Epcs collection along with the visible list.
@@ -314,7 +314,7 @@ namespace raldeLio
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_ClearWrite_Click(object sender, EventArgs e)
         {
             list_Writedata.Items.Clear();
         }
@@ -469,12 +469,12 @@ namespace raldeLio
             this.label10 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.label29 = new System.Windows.Forms.Label();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btn_Export = new System.Windows.Forms.Button();
+            this.btn_ClearRead = new System.Windows.Forms.Button();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.txt_ms = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btn_ClearWrite = new System.Windows.Forms.Button();
             this.btn_write = new System.Windows.Forms.Button();
             this.label8 = new System.Windows.Forms.Label();
             this.cbo_Tid = new System.Windows.Forms.CheckBox();
@@ -622,27 +622,27 @@ namespace raldeLio
             this.label29.TabIndex = 24;
             this.label29.Text = "*写入成功后自动更新流水号";
             // 
-            // button4
+            // btn_Export
             // 
-            this.button4.Font = new System.Drawing.Font("宋体", 10F);
-            this.button4.Location = new System.Drawing.Point(882, 143);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(105, 44);
-            this.button4.TabIndex = 29;
-            this.button4.Text = "导出表格\r\nExport Excel";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btn_Export.Font = new System.Drawing.Font("宋体", 10F);
+            this.btn_Export.Location = new System.Drawing.Point(882, 143);
+            this.btn_Export.Name = "btn_Export";
+            this.btn_Export.Size = new System.Drawing.Size(105, 44);
+            this.btn_Export.TabIndex = 29;
+            this.btn_Export.Text = "导出表格\r\nExport Excel";
+            this.btn_Export.UseVisualStyleBackColor = true;
+            this.btn_Export.Click += new System.EventHandler(this.btn_Export_Click);
             // 
-            // button3
+            // btn_ClearRead
             // 
-            this.button3.Font = new System.Drawing.Font("宋体", 10F);
-            this.button3.Location = new System.Drawing.Point(882, 193);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(100, 51);
-            this.button3.TabIndex = 29;
-            this.button3.Text = "清空记录\r\nClear Record";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btn_ClearRead.Font = new System.Drawing.Font("宋体", 10F);
+            this.btn_ClearRead.Location = new System.Drawing.Point(882, 193);
+            this.btn_ClearRead.Name = "btn_ClearRead";
+            this.btn_ClearRead.Size = new System.Drawing.Size(100, 51);
+            this.btn_ClearRead.TabIndex = 29;
+            this.btn_ClearRead.Text = "清空记录\r\nClear Record";
+            this.btn_ClearRead.UseVisualStyleBackColor = true;
+            this.btn_ClearRead.Click += new System.EventHandler(this.btn_ClearRead_Click);
             // 
             // columnHeader2
             // 
@@ -662,15 +662,15 @@ namespace raldeLio
             this.txt_ms.TabIndex = 23;
             this.txt_ms.Text = "2";
             // 
-            // button1
+            // btn_ClearWrite
             // 
-            this.button1.Location = new System.Drawing.Point(418, 106);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(182, 24);
-            this.button1.TabIndex = 22;
-            this.button1.Text = "清空记录Clear Record";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_ClearWrite.Location = new System.Drawing.Point(418, 106);
+            this.btn_ClearWrite.Name = "btn_ClearWrite";
+            this.btn_ClearWrite.Size = new System.Drawing.Size(182, 24);
+            this.btn_ClearWrite.TabIndex = 22;
+            this.btn_ClearWrite.Text = "清空记录Clear Record";
+            this.btn_ClearWrite.UseVisualStyleBackColor = true;
+            this.btn_ClearWrite.Click += new System.EventHandler(this.btn_ClearWrite_Click);
             // 
             // btn_write
             // 
@@ -917,8 +917,8 @@ namespace raldeLio
             // 
             this.gb_Read.Controls.Add(this.cbo_zw);
             this.gb_Read.Controls.Add(this.lv_ReadData);
-            this.gb_Read.Controls.Add(this.button4);
-            this.gb_Read.Controls.Add(this.button3);
+            this.gb_Read.Controls.Add(this.btn_Export);
+            this.gb_Read.Controls.Add(this.btn_ClearRead);
             this.gb_Read.Controls.Add(this.cbo_Tid);
             this.gb_Read.Controls.Add(this.cb_ascii);
             this.gb_Read.Controls.Add(this.btn_Read);
@@ -949,7 +949,7 @@ namespace raldeLio
             this.gb_write.Controls.Add(this.label12);
             this.gb_write.Controls.Add(this.label29);
             this.gb_write.Controls.Add(this.txt_ms);
-            this.gb_write.Controls.Add(this.button1);
+            this.gb_write.Controls.Add(this.btn_ClearWrite);
             this.gb_write.Controls.Add(this.btn_write);
             this.gb_write.Controls.Add(this.label8);
             this.gb_write.Controls.Add(this.label11);

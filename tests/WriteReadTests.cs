@@ -59,7 +59,7 @@ namespace raldeLio.Tests
                 string[] both = { "1 E2001234", "2 300833B2DDD9014000000000" };
                 Assert.Equal(both, f.Read());
                 Assert.Equal(both, f.Read());
-                f.Call("button3_Click");
+                f.Call("btn_ClearRead_Click");
                 Assert.Empty(f.Get<ListView>("lv_ReadData").Items);
                 Assert.Equal(both, f.Read());
             }
